@@ -61,7 +61,7 @@ public class ShowOrHide : MonoBehaviour
     public GameObject rearEngineSupportButton;
 
     // Текст об авиадвигателе
-    private TextMeshProUGUI onHoverText;
+    private TextMeshProUGUI panelText;
     /// <summary>
     /// Holds the general engine text so that every even-press branch can restore it. It is set once
     /// in Start and never changed afterwards.
@@ -94,14 +94,14 @@ public class ShowOrHide : MonoBehaviour
     void Start()
     {
         // Текст внутри Панели
-        onHoverText = GameObject.Find("Canvas/Panel/Text").GetComponent<TextMeshProUGUI>();
+        panelText = GameObject.Find("Canvas/Panel/Text").GetComponent<TextMeshProUGUI>();
         // Начальный текст
         engineInfo = "Д-36 — трёхвальный, с высокой степенью двухконтурности турбовентиляторный двигатель модульной конструкции. Устанавливается на Як-42, Ан-72, Ан-74. Серийное производство начато в 1977 году.";
-        // Start must have run before any handler, since every handler writes onHoverText. The
+        // Start must have run before any handler, since every handler writes panelText. The
         // lookup above uses the hierarchy path Canvas/Panel/Text. GameObject.Find returns only
         // active objects and gives null otherwise. Renaming, moving or disabling that object makes
-        // GetComponent throw in Start and leaves onHoverText null for every handler.
-        onHoverText.text = engineInfo;
+        // GetComponent throw in Start and leaves panelText null for every handler.
+        panelText.text = engineInfo;
     }
 
     /// <summary>
@@ -135,7 +135,7 @@ public class ShowOrHide : MonoBehaviour
         if (clickDrainDevice % 2 != 0)
         {
             // Смена текста
-            onHoverText.text = "Стекатель служит для плавного отвода газов из двигателя.";
+            panelText.text = "Стекатель служит для плавного отвода газов из двигателя.";
             // Деактивация всех кнопок
             fanImpellerButton.GetComponent<Button>().interactable = false;
             // drainDeviceButton is left out of this list. That keeps it interactable, so it can be
@@ -161,7 +161,7 @@ public class ShowOrHide : MonoBehaviour
             // would stay locked after the restore. A button missing only from the odd list would
             // let a second handler run while this part is isolated and flip every part the wrong
             // way.
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -208,7 +208,7 @@ public class ShowOrHide : MonoBehaviour
 
         if (clickFanImpeller % 2 != 0)
         {
-            onHoverText.text = "Вентилятор - обеспечивает высокий расход воздуха через двигатель на всех скоростях полёта, включая низкие скорости при взлёте и посадке.";
+            panelText.text = "Вентилятор - обеспечивает высокий расход воздуха через двигатель на всех скоростях полёта, включая низкие скорости при взлёте и посадке.";
             // Setting interactable to false only blocks input through the UI. Calling another
             // handler directly from script while this part is isolated would still flip the parts
             // and desynchronise the counters.
@@ -232,7 +232,7 @@ public class ShowOrHide : MonoBehaviour
         {
             // Restores the text saved in Start rather than rebuilding it, so the general
             // description lives in one place.
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             drainDeviceButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -281,7 +281,7 @@ public class ShowOrHide : MonoBehaviour
         // it, because they are locked while this part is isolated.
         if (clickIntermediateCasing % 2 != 0)
         {
-            onHoverText.text = "Промежуточный корпус - предназначен для установки агрегатов двигателя и приводов к ним и образует воздушный тракт двигателя на своём участке.";
+            panelText.text = "Промежуточный корпус - предназначен для установки агрегатов двигателя и приводов к ним и образует воздушный тракт двигателя на своём участке.";
             drainDeviceButton.GetComponent<Button>().interactable = false;
             fanImpellerButton.GetComponent<Button>().interactable = false;
             LPCompressorButton.GetComponent<Button>().interactable = false;
@@ -301,7 +301,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             drainDeviceButton.GetComponent<Button>().interactable = true;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -344,7 +344,7 @@ public class ShowOrHide : MonoBehaviour
 
         if (clickLPCompressor % 2 != 0)
         {
-            onHoverText.text = "Компрессор низкого давления - предназначен для сжатия атмосферного воздуха и подачи его в компрессор высокого давления.";
+            panelText.text = "Компрессор низкого давления - предназначен для сжатия атмосферного воздуха и подачи его в компрессор высокого давления.";
             drainDeviceButton.GetComponent<Button>().interactable = false;
             fanImpellerButton.GetComponent<Button>().interactable = false;
             intermediateCasingButton.GetComponent<Button>().interactable = false;
@@ -364,7 +364,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             drainDeviceButton.GetComponent<Button>().interactable = true;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
@@ -411,7 +411,7 @@ public class ShowOrHide : MonoBehaviour
         // means the other fourteen parts come back.
         if (clickCombustionChamber % 2 != 0)
         {
-            onHoverText.text = "Камера сгорания - устройство, в котором к сжатому воздуху (после компрессора) подводится тепло из-за горения топлива.";
+            panelText.text = "Камера сгорания - устройство, в котором к сжатому воздуху (после компрессора) подводится тепло из-за горения топлива.";
             fanImpellerButton.GetComponent<Button>().interactable = false;
             intermediateCasingButton.GetComponent<Button>().interactable = false;
             LPCompressorButton.GetComponent<Button>().interactable = false;
@@ -430,7 +430,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -474,7 +474,7 @@ public class ShowOrHide : MonoBehaviour
 
         if (clickHPTRotor % 2 != 0)
         {
-            onHoverText.text = "Ротор турбины высокго давления - вращающаяся часть турбины, состоящая из дисков, лопаток и вала. ";
+            panelText.text = "Ротор турбины высокго давления - вращающаяся часть турбины, состоящая из дисков, лопаток и вала. ";
             fanImpellerButton.GetComponent<Button>().interactable = false;
             intermediateCasingButton.GetComponent<Button>().interactable = false;
             LPCompressorButton.GetComponent<Button>().interactable = false;
@@ -494,7 +494,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -539,7 +539,7 @@ public class ShowOrHide : MonoBehaviour
         // press reads 2 and brings them back.
         if (clickNozzle % 2 != 0)
         {
-            onHoverText.text = "Сопло - необходимо для потока воздуха вентилятора и газа из турбинного тракта.";
+            panelText.text = "Сопло - необходимо для потока воздуха вентилятора и газа из турбинного тракта.";
             fanImpellerButton.GetComponent<Button>().interactable = false;
             intermediateCasingButton.GetComponent<Button>().interactable = false;
             LPCompressorButton.GetComponent<Button>().interactable = false;
@@ -559,7 +559,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -604,7 +604,7 @@ public class ShowOrHide : MonoBehaviour
 
         if (clickCasing % 2 != 0)
         {
-            onHoverText.text = "Корпус - металлическая оболочка двигателя, служит для защиты.";
+            panelText.text = "Корпус - металлическая оболочка двигателя, служит для защиты.";
             fanImpellerButton.GetComponent<Button>().interactable = false;
             intermediateCasingButton.GetComponent<Button>().interactable = false;
             LPCompressorButton.GetComponent<Button>().interactable = false;
@@ -624,7 +624,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -668,7 +668,7 @@ public class ShowOrHide : MonoBehaviour
 
         if (clickHPCompressor % 2 != 0)
         {
-            onHoverText.text = "Компрессор высокого давления - предназначен для сжатия воздуха и подачи его в камеру сгорания.";
+            panelText.text = "Компрессор высокого давления - предназначен для сжатия воздуха и подачи его в камеру сгорания.";
             fanImpellerButton.GetComponent<Button>().interactable = false;
             intermediateCasingButton.GetComponent<Button>().interactable = false;
             LPCompressorButton.GetComponent<Button>().interactable = false;
@@ -688,7 +688,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -733,7 +733,7 @@ public class ShowOrHide : MonoBehaviour
 
         if (clickLPTRotor % 2 != 0)
         {
-            onHoverText.text = "Ротор турбины низкого давления -  включает рабочие колеса с дисками, рабочими лопатками и внешними лабиринтами.";
+            panelText.text = "Ротор турбины низкого давления -  включает рабочие колеса с дисками, рабочими лопатками и внешними лабиринтами.";
             fanImpellerButton.GetComponent<Button>().interactable = false;
             intermediateCasingButton.GetComponent<Button>().interactable = false;
             LPCompressorButton.GetComponent<Button>().interactable = false;
@@ -753,7 +753,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -798,7 +798,7 @@ public class ShowOrHide : MonoBehaviour
 
         if (clickShaft % 2 != 0)
         {
-            onHoverText.text = "Вал - передаёт на колесо компрессора энергию, которая придаёт его вращению.";
+            panelText.text = "Вал - передаёт на колесо компрессора энергию, которая придаёт его вращению.";
             fanImpellerButton.GetComponent<Button>().interactable = false;
             intermediateCasingButton.GetComponent<Button>().interactable = false;
             LPCompressorButton.GetComponent<Button>().interactable = false;
@@ -818,7 +818,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -863,7 +863,7 @@ public class ShowOrHide : MonoBehaviour
 
         if (clickFanTurbine % 2 != 0)
         {
-            onHoverText.text = "Турбина - предназначена для преобразования энергии газового потока в механическую энергию вращения ротора высокого давления и приводных агрегатов.";
+            panelText.text = "Турбина - предназначена для преобразования энергии газового потока в механическую энергию вращения ротора высокого давления и приводных агрегатов.";
             fanImpellerButton.GetComponent<Button>().interactable = false;
             intermediateCasingButton.GetComponent<Button>().interactable = false;
             LPCompressorButton.GetComponent<Button>().interactable = false;
@@ -883,7 +883,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -929,7 +929,7 @@ public class ShowOrHide : MonoBehaviour
         // engineInfo.
         if (clickCocon % 2 != 0)
         {
-            onHoverText.text = "Обтекатель - применяется для уменьшения лобового сопротивления движителя.";
+            panelText.text = "Обтекатель - применяется для уменьшения лобового сопротивления движителя.";
             fanImpellerButton.GetComponent<Button>().interactable = false;
             intermediateCasingButton.GetComponent<Button>().interactable = false;
             LPCompressorButton.GetComponent<Button>().interactable = false;
@@ -949,7 +949,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -994,7 +994,7 @@ public class ShowOrHide : MonoBehaviour
 
         if (clickAttachment % 2 != 0)
         {
-            onHoverText.text = "Крепление к камере сгорания.";
+            panelText.text = "Крепление к камере сгорания.";
             fanImpellerButton.GetComponent<Button>().interactable = false;
             intermediateCasingButton.GetComponent<Button>().interactable = false;
             LPCompressorButton.GetComponent<Button>().interactable = false;
@@ -1014,7 +1014,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
@@ -1063,7 +1063,7 @@ public class ShowOrHide : MonoBehaviour
         // alone.
         if (clickRearEngineSupport % 2 != 0)
         {
-            onHoverText.text = "Задняя опора двигателя - воспринимает нагрузки от ТВД, ТНД и ТВ, от сопла первого контура, и передаёт их на задний узел крепления двигателя к самолёту.";
+            panelText.text = "Задняя опора двигателя - воспринимает нагрузки от ТВД, ТНД и ТВ, от сопла первого контура, и передаёт их на задний узел крепления двигателя к самолёту.";
             fanImpellerButton.GetComponent<Button>().interactable = false;
             intermediateCasingButton.GetComponent<Button>().interactable = false;
             LPCompressorButton.GetComponent<Button>().interactable = false;
@@ -1082,7 +1082,7 @@ public class ShowOrHide : MonoBehaviour
         }
         else
         {
-            onHoverText.text = engineInfo;
+            panelText.text = engineInfo;
             fanImpellerButton.GetComponent<Button>().interactable = true;
             intermediateCasingButton.GetComponent<Button>().interactable = true;
             LPCompressorButton.GetComponent<Button>().interactable = true;
